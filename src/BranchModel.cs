@@ -16,23 +16,16 @@ namespace Models.License
         public int ClientCode { get; set; }
 
 
-        /// <summary>
-        /// The over-length error reuses the label text as its message, so no separate length
-        /// message is shown.
-        /// </summary>
-        [MaxLength(150, ErrorMessageResourceType = typeof(ClientRes), ErrorMessageResourceName = "BranchNameLabel")]
+        [MaxLength(150, ErrorMessageResourceType = typeof(ClientRes), ErrorMessageResourceName = "BranchNameExceededMaxLength")]
         [Display(ResourceType = typeof(ClientRes), Name = "BranchNameLabel")]
         [Required(ErrorMessageResourceType = typeof(ClientRes), ErrorMessageResourceName = "BranchNameRequired")]
         public string Name { get; set; }
 
 
 
-        /// <summary>
-        /// Both the missing-value and the over-length errors show the same required message.
-        /// </summary>
         [Display(ResourceType = typeof(ClientRes), Name = "BranchNameArLabel")]
         [Required(ErrorMessageResourceType = typeof(ClientRes), ErrorMessageResourceName = "BranchNameArRequired")]
-        [MaxLength(150, ErrorMessageResourceType = typeof(ClientRes), ErrorMessageResourceName = "BranchNameArRequired")]
+        [MaxLength(150, ErrorMessageResourceType = typeof(ClientRes), ErrorMessageResourceName = "BranchNameArExceededMaxLength")]
         public string NameAr { get; set; }
 
 

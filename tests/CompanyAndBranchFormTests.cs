@@ -64,15 +64,15 @@ namespace Models.License.Tests
         }
 
         [Fact]
-        public void BranchNamesOverMaxLength_ShowTheTextsTheModelNames()
+        public void BranchNamesOverMaxLength_ShowALengthError()
         {
             var branch = GoodBranch();
             branch.Name = new string('a', 151);
             branch.NameAr = new string('b', 151);
             var errors = Errors(branch);
             Assert.Equal(2, errors.Count);
-            Assert.Contains("Name: " + ClientRes.BranchNameLabel, errors);
-            Assert.Contains("NameAr: " + ClientRes.BranchNameArRequired, errors);
+            Assert.Contains("Name: Branch name must be at most 150 characters.", errors);
+            Assert.Contains("NameAr: Branch Arabic name must be at most 150 characters.", errors);
         }
 
         [Fact]

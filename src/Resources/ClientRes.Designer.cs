@@ -53,6 +53,12 @@ namespace Models.License.Resources {
             }
         }
         
+        public static string BranchNameArExceededMaxLength {
+            get {
+                return ResourceManager.GetString("BranchNameArExceededMaxLength", resourceCulture);
+            }
+        }
+        
         public static string BranchNameArLabel {
             get {
                 return ResourceManager.GetString("BranchNameArLabel", resourceCulture);
@@ -62,6 +68,12 @@ namespace Models.License.Resources {
         public static string BranchNameArRequired {
             get {
                 return ResourceManager.GetString("BranchNameArRequired", resourceCulture);
+            }
+        }
+        
+        public static string BranchNameExceededMaxLength {
+            get {
+                return ResourceManager.GetString("BranchNameExceededMaxLength", resourceCulture);
             }
         }
         
