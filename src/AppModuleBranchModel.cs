@@ -13,6 +13,6 @@ namespace Models.License
         public int BranchId { get; set; }
         public bool IsLicensed { get; set; }
         public string AppModuleName { get; set; }
-        public System.Nullable<DateTime> LicenseEndDate { get; set; }
+        public Nullable<DateTime> LicenseEndDate { get; set; }
     }
 }
